@@ -1,4 +1,3 @@
-using IxnoNor.Controllers;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

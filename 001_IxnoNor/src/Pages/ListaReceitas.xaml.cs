@@ -1,6 +1,4 @@
 using IxnoNor.DB.Models;
-using IxnoNor.ViewModel;
-using IxnoNor.Views;
 using MarcTron.Plugin;
 using System;
 using System.Collections.Generic;
