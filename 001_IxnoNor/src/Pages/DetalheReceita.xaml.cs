@@ -46,12 +46,12 @@ namespace IxnoNor.Pages
             // will add.
             if (Btn_Favorito.Text == "Remover dos Favoritos ★")
             {
-                await App.Database.RemoveFavorito(idReceita);
+                await await App.Database.RemoveFavorito(idReceita);
                 Btn_Favorito.Text = "Adicionar aos Favoritos ☆";
             }
             else
             {
-                await App.Database.AddFavorito(idReceita);
+                await await App.Database.AddFavorito(idReceita);
                 Btn_Favorito.Text = "Remover dos Favoritos ★";
             }
         }
