@@ -123,6 +123,28 @@ namespace IxnoNor.Tests
         }
 
         [Fact]
+        public async Task BuscaEmFavoritas_FiltraAsFavoritas()
+        {
+            var phone = Phone.Start();
+            var favoritas = new[] { (await App.Database.ListaReceitaByNome("Pão de Batata Doce"))[0], (await App.Database.ListaReceitaByNome("Salada de Frutas"))[0] };
+            foreach (var receita in favoritas)
+                await await App.Database.AddFavorito(receita.Id);
+            try
+            {
+                Executa(phone, "tap Receitas", "tap Favoritas", "type batata");
+                Assert.Equal(new[] { "Pão de Batata Doce" }, Nomes(phone));
+
+                Executa(phone, "type");
+                Assert.Equal(new[] { "Pão de Batata Doce", "Salada de Frutas" }, Nomes(phone));
+            }
+            finally
+            {
+                foreach (var receita in favoritas)
+                    await await App.Database.RemoveFavorito(receita.Id);
+            }
+        }
+
+        [Fact]
         public async Task TocarUmaLinha_AbreODetalheDaReceita()
         {
             var phone = Phone.Start();

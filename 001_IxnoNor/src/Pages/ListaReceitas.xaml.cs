@@ -48,9 +48,9 @@ namespace IxnoNor.Pages
         private async void SBByBolo_TextChanged(object sender, TextChangedEventArgs e)
         {
            
-            // Each keystroke re-reads the kind's recipes from the database instead of filtering
-            // receita.
-            var daslist = await App.Database.ListaReceitaByTipo(tpoReceita);
+            // Each keystroke re-reads this page's recipes (the favourites or the kind) from the
+            // database instead of filtering receita.
+            var daslist = tpoReceita == "favoritos" ? await App.Database.ListaFavoritos() : await App.Database.ListaReceitaByTipo(tpoReceita);
             // A cleared box gives a null Text, which becomes an empty keyword that matches every
             // name.
             string keyword = SBByBolo.Text?.ToLower() ?? "";
