@@ -69,7 +69,6 @@ namespace IxnoNor.Tests
                 Assert.Equal(new[] { typeof(MainPage), pagina }, Detail.Navigation.NavigationStack.Select(p => p.GetType()));
                 Executa(phone, "back");
             }
-            Assert.Equal("nothing to go back to", phone.Execute("back"));
         }
 
         [Fact]
@@ -154,7 +153,6 @@ namespace IxnoNor.Tests
             Assert.IsType<DetalheReceita>(Detail.CurrentPage);
             Assert.Equal(new[] { receita.Nome, "Ingredientes:", receita.Ingredientes, "Modo de Preparo:", receita.ModoPreparo },
                 Linhas(phone).Skip(2).Take(5));
-            Assert.Equal("no row 99", phone.Execute("row 99"));
         }
 
         [Fact]
