@@ -39,7 +39,7 @@ namespace IxnoNor.Tests
         {
             await banco.InsereTodasReceitas();
 
-            foreach (var (tipo, quantas) in new[] { ("Café da Manha", 15), ("almoço,janta", 69), ("lanche", 45), ("sobremesa", 13) })
+            foreach (var (tipo, quantas) in new[] { ("Café da Manha", 15), ("almoço,janta", 68), ("lanche", 45), ("sobremesa", 14) })
             {
                 var lista = await banco.ListaReceitaByTipo(tipo);
                 Assert.Equal(quantas, lista.Count);

@@ -354,8 +354,8 @@ namespace IxnoNor.DB.DataHelper
 
             // Sobremesas
 
-            await AddReceita("Cheesecake de Morango Fit", "Queijo cottage, Morangos, Adoçante natural, Clara de ovo", "Misture queijo cottage, morangos picados, adoçante e claras de ovo. Asse.", "45 minutos", "almoço,janta", false);
             // From here the type is "sobremesa". Queries by type must use this exact spelling.
+            await AddReceita("Cheesecake de Morango Fit", "Queijo cottage, Morangos, Adoçante natural, Clara de ovo", "Misture queijo cottage, morangos picados, adoçante e claras de ovo. Asse.", "45 minutos", "sobremesa", false);
             await AddReceita("Torta de Limão Integral", "Biscoito integral, Margarina vegetal, Leite condensado diet, Suco de limão", "Triture biscoito integral e misture com margarina vegetal para a base. Misture leite condensado diet e suco de limão para o recheio. Asse.", "30 minutos", "sobremesa", false);
             await AddReceita("Brownie de Chocolate Sem Glúten", "Farinha de amêndoas, Cacau em pó, Adoçante natural, Ovos, Óleo vegetal", "Misture farinha de amêndoas, cacau, adoçante, ovos e óleo vegetal. Asse.", "35 minutos", "sobremesa", false);
             await AddReceita("Pavê de Abacaxi Light", "Leite condensado diet, Creme de leite light, Leite desnatado, Amido de milho, Abacaxi fresco, Biscoitos champanhe integrais", "Faça um creme com leite condensado diet, creme de leite light, leite desnatado e amido. Monte camadas com abacaxi fresco e biscoitos integrais.", "40 minutos", "sobremesa", false);
