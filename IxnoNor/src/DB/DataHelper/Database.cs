@@ -40,8 +40,7 @@ namespace IxnoNor.DB.DataHelper
         {
             // The table to drop is set only by the generic type, so this removes all recipes,
             // including favourite flags.
-            var drop = _database.DropTableAsync<Receita>();
-            drop.Wait();
+            _database.DropTableAsync<Receita>().Wait();
         }
 
         /// <summary>
@@ -88,8 +87,7 @@ namespace IxnoNor.DB.DataHelper
         {
             // Every row here has the same Nome, so the OrderBy does not change which rows come
             // back. It only keeps the same query shape as the other lists.
-            var teste = _database.Table<Receita>().Where(x => x.Nome == nome).OrderBy(x => x.Nome).ToListAsync();
-            return await teste;
+            return await _database.Table<Receita>().Where(x => x.Nome == nome).OrderBy(x => x.Nome).ToListAsync();
         }
 
         /// <summary>
@@ -100,8 +98,7 @@ namespace IxnoNor.DB.DataHelper
         public async Task<List<Receita>> ListaReceitaByTipo(string tipo)
         {
             // Results within one type are sorted by name.
-            var teste = _database.Table<Receita>().Where(x => x.Tipo == tipo).OrderBy(x => x.Nome).ToListAsync();
-            return await teste;
+            return await _database.Table<Receita>().Where(x => x.Tipo == tipo).OrderBy(x => x.Nome).ToListAsync();
         }
         
         /// <summary>
@@ -110,8 +107,7 @@ namespace IxnoNor.DB.DataHelper
         /// </summary>
         public async Task<List<Receita>> ListaFavoritos()
         {
-            var back = _database.Table<Receita>().Where(x => x.Favorito == true).OrderBy(x => x.Nome).ToListAsync();
-            return await back;
+            return await _database.Table<Receita>().Where(x => x.Favorito == true).OrderBy(x => x.Nome).ToListAsync();
         }
 
         /// <summary>
@@ -119,8 +115,7 @@ namespace IxnoNor.DB.DataHelper
         /// </summary>
         public async Task<Receita> ReceitaById(int id)
         {
-            var teste = _database.Table<Receita>().Where(x => x.Id == id).FirstOrDefaultAsync();
-            return await teste;
+            return await _database.Table<Receita>().Where(x => x.Id == id).FirstOrDefaultAsync();
         }
 
         /// <summary>
