@@ -23,10 +23,9 @@ namespace IxnoNor.Pages
         /// </summary>
         async void CarregaTela(int id)
         {
-            Receita receita = new Receita();
-            receita = await App.Database.ReceitaById(id);
+            Receita receita = await App.Database.ReceitaById(id);
             lbl_nome.Text = receita.Nome;
-            lbl_ingrdientes.Text = receita.Ingredientes;
+            lbl_ingredientes.Text = receita.Ingredientes;
             lbl_modoPreparo.Text = receita.ModoPreparo;
             if (receita.Favorito)
             {
