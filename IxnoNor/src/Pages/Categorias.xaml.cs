@@ -36,7 +36,7 @@ namespace IxnoNor.Pages
             Navigation.PushAsync(new ListaReceitas("sobremesa"));
         }
 
-        private void favortias_Clicked(object sender, System.EventArgs e)
+        private void favoritas_Clicked(object sender, System.EventArgs e)
         {
             Navigation.PushAsync(new ListaReceitas("favoritos"));
         }

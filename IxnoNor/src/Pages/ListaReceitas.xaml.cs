@@ -11,7 +11,7 @@ namespace IxnoNor.Pages
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ListaReceitas : ContentPage
     {
-        private string tpoReceita;
+        private string tipoReceita;
         public IList<Receita> receita { get; set; }
 
         public ListaReceitas(string tipo)
@@ -21,25 +21,25 @@ namespace IxnoNor.Pages
             // Loaded when the page is built so the ad is ready to show when a recipe is tapped.
             CrossMTAdmob.Current.LoadInterstitial("ca-app-pub-0000000000000000/0000000000");
             
-            tpoReceita = tipo;
-            CarregaLista(tpoReceita);
+            tipoReceita = tipo;
+            CarregaLista(tipoReceita);
         }
 
         /// <summary>
         /// Async void, so the constructor returns before the list arrives and receita stays null
         /// until the query completes.
         /// </summary>
-        async void CarregaLista(string tpo)
+        async void CarregaLista(string tipo)
         {
             // Only the exact value "favoritos" selects favourites; any other string is used as the
             // recipe kind.
-            if (tpo  == "favoritos")
+            if (tipo  == "favoritos")
             {
                 receita = await App.Database.ListaFavoritos();
                 ListaBolo.ItemsSource = receita;
             }else
             {
-                receita = await App.Database.ListaReceitaByTipo(tpo);
+                receita = await App.Database.ListaReceitaByTipo(tipo);
                 ListaBolo.ItemsSource = receita;
             }
            
@@ -50,11 +50,11 @@ namespace IxnoNor.Pages
            
             // Each keystroke re-reads this page's recipes (the favourites or the kind) from the
             // database instead of filtering receita.
-            var daslist = tpoReceita == "favoritos" ? await App.Database.ListaFavoritos() : await App.Database.ListaReceitaByTipo(tpoReceita);
+            var lista = tipoReceita == "favoritos" ? await App.Database.ListaFavoritos() : await App.Database.ListaReceitaByTipo(tipoReceita);
             // A cleared box gives a null Text, which becomes an empty keyword that matches every
             // name.
             string keyword = SBByBolo.Text?.ToLower() ?? "";
-             ListaBolo.ItemsSource = daslist.Where(obj => obj.Nome.ToLower().Contains(keyword));
+             ListaBolo.ItemsSource = lista.Where(obj => obj.Nome.ToLower().Contains(keyword));
         }
 
         private void ListaBolo_ItemTapped(object sender, ItemTappedEventArgs e)
